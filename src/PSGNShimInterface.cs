@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 
 namespace PSGNUnityPlugin {
@@ -34,7 +33,7 @@ namespace PSGNUnityPlugin {
 		/// Unlike getGamePlayerData, this returns nothing directly; the data arrives later through
 		/// the named callback.
 		/// </summary>
-		void getRemoteGamePlayerData (String gameObject, string callback);
+		void getRemoteGamePlayerData (string gameObject, string callback);
 
 		void getData(string type, string gameObject, string callback);
 		/// <summary>
